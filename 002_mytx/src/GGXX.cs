@@ -1,0 +1,73 @@
+using System;
+using System.Text;
+using System.Net;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+
+using DataModel;
+
+namespace mytx
+{
+    public class GGXX
+    {
+        /// <summary>
+        /// Loads the announcement on a background thread so the form is not blocked by the web
+        /// request.
+        /// </summary>
+        public static void FillControlWithGG(Control ctrl, string url)
+        {
+            GgObject ggo = new GgObject();
+            ggo.control = ctrl;
+            ggo.url = url;
+            Thread td =new Thread(getGG);
+            td.Start(ggo);
+            // Each call adds another pair of handlers, so one error is logged once per call made.
+            Application.ThreadException += delegate(object s, System.Threading.ThreadExceptionEventArgs e)
+            {
+                using (StreamWriter sw = File.AppendText(Application.StartupPath + "/log.txt"))
+                {
+                    Program.Log(e.Exception.Message, sw);
+                    sw.Close();
+                }
+            };
+            AppDomain.CurrentDomain.UnhandledException += delegate(object s, UnhandledExceptionEventArgs e)
+            {
+                using (StreamWriter sw = File.AppendText(Application.StartupPath + "/log.txt"))
+                {
+                    Program.Log(e.ExceptionObject.ToString(), sw);
+                    sw.Close();
+                }
+            };
+        }
+        static void getGG(Object a)
+        {
+            //在这里必须关掉这个静态属性,不然会提示出错
+            Control.CheckForIllegalCrossThreadCalls = false;
+            try
+            {
+                WebRequest wr = HttpWebRequest.Create(((GgObject)a).url);
+                HttpWebResponse hwp = (HttpWebResponse)wr.GetResponse();
+                Stream sm = hwp.GetResponseStream();
+                // The page is read as GB2312 text.
+                System.Text.Encoding enc = System.Text.Encoding.GetEncoding("GB2312");
+                StreamReader reader = new StreamReader(sm, enc);
+                string XmlData = reader.ReadToEnd();
+                // Text between the first gg tags is shown; if either tag is missing, Substring
+                // throws and the fallback text is shown.
+                int pos_start = XmlData.IndexOf("<gg>");
+                int pos_end = XmlData.IndexOf("</gg>");
+                string info = XmlData.Substring(pos_start + 4, pos_end - pos_start - 4);
+                reader.Close();
+                sm.Close();
+                hwp.Close();
+                ((GgObject)a).control.Text = info;
+            }
+            catch (Exception)
+            {
+                ((GgObject)a).control.Text = "联系方式：QQ10000000  Email:contact@mail.example" + "\r\n" + "主页：http://home.example/";
+            }
+
+        }
+    }
+}
