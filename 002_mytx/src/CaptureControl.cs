@@ -11,8 +11,8 @@ namespace mytx
         private Bitmap capturedPic;
 
         /// <summary>
-        /// Returns true whenever the capture window confirms, even if no bitmap is on the
-        /// clipboard; CapturedPic then keeps its earlier value or stays null.
+        /// Returns true only when the capture window confirms and a bitmap is on the clipboard;
+        /// CapturedPic then holds it.
         /// </summary>
         public bool Capture()
         {
@@ -23,13 +23,10 @@ namespace mytx
                 if (obj.GetDataPresent(DataFormats.Bitmap))
                 {
                    this.capturedPic= (Bitmap)obj.GetData(DataFormats.Bitmap);
+                   return true;
                 }
-                return true;
             }
-            else
-            {
-                return false;
-            }
+            return false;
         }
 
         public Bitmap CapturedPic

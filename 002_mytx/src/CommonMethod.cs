@@ -70,8 +70,8 @@ namespace mytx
                     return false;
                 }
             }
-            // Day -1 is also nonzero, so it must still fall inside the day range.
-            if (tx.day != 0)
+            // The day range is for days above 0.
+            if (tx.day > 0)
             {
                 if (tx.day < qryks.Day || tx.day > qryjz.Day)
                 {

@@ -22,23 +22,6 @@ namespace mytx
             ggo.url = url;
             Thread td =new Thread(getGG);
             td.Start(ggo);
-            // Each call adds another pair of handlers, so one error is logged once per call made.
-            Application.ThreadException += delegate(object s, System.Threading.ThreadExceptionEventArgs e)
-            {
-                using (StreamWriter sw = File.AppendText(Application.StartupPath + "/log.txt"))
-                {
-                    Program.Log(e.Exception.Message, sw);
-                    sw.Close();
-                }
-            };
-            AppDomain.CurrentDomain.UnhandledException += delegate(object s, UnhandledExceptionEventArgs e)
-            {
-                using (StreamWriter sw = File.AppendText(Application.StartupPath + "/log.txt"))
-                {
-                    Program.Log(e.ExceptionObject.ToString(), sw);
-                    sw.Close();
-                }
-            };
         }
         static void getGG(Object a)
         {

@@ -99,7 +99,7 @@ namespace mytx
                 }
                 dqtime = System.DateTime.Now;
                 // A year or month of 0 means every year or every month.
-                if (tx.year != 0 && tx.year < dqtime.Year) continue;
+                if (tx.year != 0 && tx.year != dqtime.Year) continue;
                 if (tx.month!=0&&tx.month!=dqtime.Month) continue;
                 // A day of -1 means month end. It passes only when tomorrow is the 1st.
                 if (tx.day == -1 && dqtime.AddDays(1).Day!=1) continue;
@@ -153,8 +153,7 @@ namespace mytx
         {
             dsq.Enabled = true;
             this.Hide();
-            mytx.V1.Notes ntfrm = new mytx.V1.Notes();
-            ntfrm.Show();
+            brtx_Click(sender, e);
         }
 
         private void button1_Click(object sender, EventArgs e)

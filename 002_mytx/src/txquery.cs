@@ -109,7 +109,7 @@ namespace mytx
         private void button1_Click(object sender, EventArgs e)
         {
             txlist.Items.Clear();
-            DataModel.AllDayTX alltx =TxManager.alltxdata;    
+            AllDayTX alltx =TxManager.alltxdata;    
             DateTime kssj=this.kssj.Value;
             DateTime jzsj=this.jzsj.Value;
             int selectqrywhat= qryzt.SelectedIndex;
