@@ -256,7 +256,7 @@ namespace mytx.Tests
         [Fact]
         public void DueReminderPopsUpAndCanBeStoppedForToday()
         {
-            RuleTests.WaitForFreshMinute();
+            WaitForFreshMinute();
             NewData(Tx(DateTime.Now, "due now"));
             Notes n = new Notes();
             n.Show();

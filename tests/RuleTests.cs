@@ -50,13 +50,5 @@ namespace mytx.Tests
             Assert.Empty(Open<tswindow>());
             c.Dispose();
         }
-
-        /// <summary>
-        /// Keeps a test that compares with the current minute off the last seconds of a minute.
-        /// </summary>
-        public static void WaitForFreshMinute()
-        {
-            while (DateTime.Now.Second > 50) System.Threading.Thread.Sleep(1000);
-        }
     }
 }

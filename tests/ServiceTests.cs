@@ -108,7 +108,7 @@ namespace mytx.Tests
             string id = Guid.NewGuid().ToString();
             Program.logErrors();
             Application.OnThreadException(new Exception(id));
-            Assert.Single(File.ReadAllLines(log).Where(l => l.Contains(id)));
+            Assert.Single(File.ReadAllLines(log), l => l.Contains(id));
         }
     }
 }

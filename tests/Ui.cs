@@ -45,6 +45,14 @@ namespace mytx.Tests
             TxManager.initilize();
         }
 
+        /// <summary>
+        /// Keeps a test that compares with the current minute off the last seconds of a minute.
+        /// </summary>
+        public static void WaitForFreshMinute()
+        {
+            while (DateTime.Now.Second > 50) System.Threading.Thread.Sleep(1000);
+        }
+
         public static TxData Tx(DateTime t, string txnr)
         {
             return new TxData { year = t.Year, month = t.Month, day = t.Day, hour = t.Hour, min = t.Minute, txnr = txnr };
