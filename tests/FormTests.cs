@@ -128,7 +128,7 @@ namespace mytx.Tests
 
         /// <summary>
         /// The edit writes into the reminder with the same id, even after a reload in between, and
-        /// an attachment added to it gets its final path.
+        /// an attachment added to it gets its final path; one added again replaces the file.
         /// </summary>
         [Fact]
         public void EditKeepsTheIdAndChangesTheData()
@@ -151,6 +151,16 @@ namespace mytx.Tests
             Assert.True(tx.zftag);
             Assert.Equal(ConfigMan.pgmdatadir + "/1/b.txt", tx.mytxfj.Single().filepath);
             Assert.True(File.Exists(tx.mytxfj.Single().filepath));
+            f = new addtxentity(1);
+            f.dspTXentity(tx);
+            f.Show();
+            File.WriteAllText(file, "b2");
+            f.addFJ(file);
+            int boxes = MessageBoxes;
+            Run(() => Ctl<Button>(f, "savebtn").PerformClick());
+            Assert.Equal(boxes, MessageBoxes);
+            Assert.Equal("b2", File.ReadAllText(ConfigMan.pgmdatadir + "/1/b.txt"));
+            Assert.Empty(Directory.GetFiles(ConfigMan.fjpos));
         }
 
         [Fact]

@@ -40,8 +40,10 @@ namespace mytx
             else
             {
                 XmlSerializer xs = new XmlSerializer(typeof(AllDayTX));
-                FileStream ofs = new FileStream(ConfigMan.pgmdata, FileMode.Open);
-                alltxdata = (AllDayTX)xs.Deserialize(ofs);
+                using (FileStream ofs = new FileStream(ConfigMan.pgmdata, FileMode.Open))
+                {
+                    alltxdata = (AllDayTX)xs.Deserialize(ofs);
+                }
                 foreach (TxData tx in alltxdata.txjh)
                 {
                     setYXTXBZ(tx);
@@ -54,7 +56,6 @@ namespace mytx
                         TxManager.brtx.Add(tx);
                     }
                 }
-                ofs.Close();
                 // An open panel is refreshed after every reload, so saveTX updates it too.
                 if (notefrm != null)
                 {
@@ -197,10 +198,11 @@ namespace mytx
                 xs.Serialize(tw, TxManager.alltxdata);
                 tw.Close();
                 // The file is written before the attachments move, so a failed move still leaves
-                // the reminder saved.
+                // the reminder saved. A file added again under the same name replaces the old one.
                 Directory.CreateDirectory(ConfigMan.pgmdatadir + "/" + entx.id);
                 foreach (string file in Directory.GetFiles(ConfigMan.fjpos))
                 {
+                    File.Delete(ConfigMan.pgmdatadir + "/" + entx.id + "/" + Path.GetFileName(file));
                     File.Move(file, ConfigMan.pgmdatadir + "/" + entx.id + "/" + Path.GetFileName(file));
                 }
                 // Reload recomputes brtx and refreshes the panel from the file just written.
