@@ -62,7 +62,7 @@ namespace mytx
 
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)27) this.DialogResult = DialogResult.Cancel;
+            if (e.KeyChar == (char)Keys.Escape) this.DialogResult = DialogResult.Cancel;
         }
     }
 }

@@ -35,7 +35,7 @@ namespace mytx
 
         public static void PressEscapKey(Form frm, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)27)
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 frm.Close();
             }
