@@ -77,9 +77,7 @@ namespace mytx
         {
             
             tswindow ts = new tswindow() ;
-            String tstxt="";
-            tstxt = CommonMethod.getSubject(tx.txnr);
-            ts.tsxx.Text = tstxt+"....";
+            ts.tsxx.Text = CommonMethod.getSubject(tx.txnr)+"....";
             ts.curdsptx = tx;
             ts.ScrollShow();
         }

@@ -26,8 +26,7 @@ namespace mytx
         /// </summary>
         private void addtx(String sd, String nrgy, String gxsj, String id, Boolean yxbz, Boolean zftag)
         {
-            ListViewItem tmpitem;
-            tmpitem = new ListViewItem(sd, 0);
+            ListViewItem tmpitem = new ListViewItem(sd, 0);
             tmpitem.SubItems.Add(nrgy);
             if (yxbz && zftag==false)
             {

@@ -103,11 +103,10 @@ namespace mytx.V1
 
         private void dsptimer_Tick(object sender, EventArgs e)
         {
-            int a = 1;
             // Expands to 189 in one tick; the loop finishes before the form repaints.
             while (this.Height < 189)
             {
-                this.Height += a;
+                this.Height++;
             }
             this.dsptimer.Enabled = false;
         }
@@ -124,10 +123,9 @@ namespace mytx.V1
 
         private void waitimer_Tick(object sender, EventArgs e)
         {
-            int a = 1;
             while (this.Height > 20)
             {
-                this.Height -= a;
+                this.Height--;
             }
             this.waitimer.Enabled = false;
         }
