@@ -36,25 +36,25 @@ namespace mytx.V1
         public void refreshBrtx()
         {
             this.brtxlst.Items.Clear();
-            AllDayTX tx = TxManager.alltxdata;
+            AllDayTX alltx = TxManager.alltxdata;
             DateTime qryks = DateTime.Today;   //暂时用系统当前时间
             DateTime qryjz = DateTime.Today;             
             int curxh = 1;
             int newxh = 1;
-            foreach (TxData mytax in tx.txjh)
+            foreach (TxData tx in alltx.txjh)
             {
-                TxManager.setYXTXBZ(mytax);
+                TxManager.setYXTXBZ(tx);
                 // curxh stays 1, so every reminder that is not due is skipped.
-                if (curxh == 1 && !mytax.yxbz)//curxh==1时表示第一条待办条，第一条的判断只是有效标志
+                if (curxh == 1 && !tx.yxbz)//curxh==1时表示第一条待办条，第一条的判断只是有效标志
                 {
                     continue;
                 }
                 //以下添加一个查询的功能
-                if (!mytax.drtztag && CommonMethod.inqueryZone(qryks, qryjz, mytax))
+                if (!tx.drtztag && CommonMethod.inqueryZone(qryks, qryjz, tx))
                 {
                     ListViewItem item_tx = new ListViewItem("  " + newxh++, 0);
-                    item_tx.SubItems.Add(CommonMethod.getSubject(mytax.txnr));
-                    item_tx.Name = "" + mytax.id;     //controo的名字，用于定位此项
+                    item_tx.SubItems.Add(CommonMethod.getSubject(tx.txnr));
+                    item_tx.Name = "" + tx.id;     //controo的名字，用于定位此项
                     this.brtxlst.Items.Add(item_tx);
                 }
             }
