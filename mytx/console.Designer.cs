@@ -31,7 +31,7 @@ namespace mytx
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(console));
             this.dsq = new System.Windows.Forms.Timer(this.components);
-            this.button1 = new System.Windows.Forms.Button();
+            this.testbtn = new System.Windows.Forms.Button();
             this.notifyIcon = new System.Windows.Forms.NotifyIcon(this.components);
             this.SuspendLayout();
             // 
@@ -40,15 +40,15 @@ namespace mytx
             this.dsq.Interval = 60000;
             this.dsq.Tick += new System.EventHandler(this.dsq_Tick);
             // 
-            // button1
+            // testbtn
             // 
-            this.button1.Location = new System.Drawing.Point(118, 13);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 0;
-            this.button1.Text = "button1";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.testbtn.Location = new System.Drawing.Point(118, 13);
+            this.testbtn.Name = "testbtn";
+            this.testbtn.Size = new System.Drawing.Size(75, 23);
+            this.testbtn.TabIndex = 0;
+            this.testbtn.Text = "button1";
+            this.testbtn.UseVisualStyleBackColor = true;
+            this.testbtn.Click += new System.EventHandler(this.testbtn_Click);
             // 
             // notifyIcon
             // 
@@ -62,7 +62,7 @@ namespace mytx
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(284, 142);
             this.ControlBox = false;
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.testbtn);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "console";
@@ -78,7 +78,7 @@ namespace mytx
 
         #endregion
 
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button testbtn;
         private System.Windows.Forms.NotifyIcon notifyIcon;
         private System.Windows.Forms.ContextMenu contextMenu;
 

@@ -154,7 +154,7 @@ namespace mytx
             brtx_Click(sender, e);
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void testbtn_Click(object sender, EventArgs e)
         {////////////////////测试程序
             foreach (DataModel.TxData tx in TxManager.brtx)
             {

@@ -40,11 +40,11 @@ namespace mytx
             this.txzt = new System.Windows.Forms.ColumnHeader();
             this.lastmodifydate = new System.Windows.Forms.ColumnHeader();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.button2 = new System.Windows.Forms.Button();
+            this.addbtn = new System.Windows.Forms.Button();
             this.qryzt = new System.Windows.Forms.ComboBox();
             this.label3 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.qrybtn = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
             this.jzsj = new System.Windows.Forms.DateTimePicker();
             this.kssj = new System.Windows.Forms.DateTimePicker();
@@ -95,11 +95,11 @@ namespace mytx
             // panel1
             // 
             this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel1.Controls.Add(this.button2);
+            this.panel1.Controls.Add(this.addbtn);
             this.panel1.Controls.Add(this.qryzt);
             this.panel1.Controls.Add(this.label3);
             this.panel1.Controls.Add(this.label2);
-            this.panel1.Controls.Add(this.button1);
+            this.panel1.Controls.Add(this.qrybtn);
             this.panel1.Controls.Add(this.label1);
             this.panel1.Controls.Add(this.jzsj);
             this.panel1.Controls.Add(this.kssj);
@@ -109,15 +109,15 @@ namespace mytx
             this.panel1.TabIndex = 0;
             this.panel1.Paint += new System.Windows.Forms.PaintEventHandler(this.panel1_Paint);
             // 
-            // button2
+            // addbtn
             // 
-            this.button2.Location = new System.Drawing.Point(651, 5);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(75, 23);
-            this.button2.TabIndex = 8;
-            this.button2.Text = "新增提醒";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.addbtn.Location = new System.Drawing.Point(651, 5);
+            this.addbtn.Name = "addbtn";
+            this.addbtn.Size = new System.Drawing.Size(75, 23);
+            this.addbtn.TabIndex = 8;
+            this.addbtn.Text = "新增提醒";
+            this.addbtn.UseVisualStyleBackColor = true;
+            this.addbtn.Click += new System.EventHandler(this.addbtn_Click);
             // 
             // qryzt
             // 
@@ -152,15 +152,15 @@ namespace mytx
             this.label2.TabIndex = 5;
             this.label2.Text = "至";
             // 
-            // button1
+            // qrybtn
             // 
-            this.button1.Location = new System.Drawing.Point(478, 5);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 2;
-            this.button1.Text = "查询";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.qrybtn.Location = new System.Drawing.Point(478, 5);
+            this.qrybtn.Name = "qrybtn";
+            this.qrybtn.Size = new System.Drawing.Size(75, 23);
+            this.qrybtn.TabIndex = 2;
+            this.qrybtn.Text = "查询";
+            this.qrybtn.UseVisualStyleBackColor = true;
+            this.qrybtn.Click += new System.EventHandler(this.qrybtn_Click);
             // 
             // label1
             // 
@@ -231,10 +231,10 @@ namespace mytx
         private System.Windows.Forms.DateTimePicker jzsj;
         private System.Windows.Forms.DateTimePicker kssj;
         private System.Windows.Forms.TextBox ggtxt;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button addbtn;
         private System.Windows.Forms.ComboBox qryzt;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button qrybtn;
     }
 }

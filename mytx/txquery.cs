@@ -15,8 +15,8 @@ namespace mytx
         {
             InitializeComponent();
 
-            this.Load += button1_Click;
-            this.Activated += button1_Click;
+            this.Load += qrybtn_Click;
+            this.Activated += qrybtn_Click;
             CommonMethod.setBG(panel1);
             CommonMethod.setBG(this);
         }
@@ -105,7 +105,7 @@ namespace mytx
         /// In the status box, index 0 is all, 1 valid, 2 expired and 3 void. setYXTXBZ refreshes
         /// yxbz before each filter uses it.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void qrybtn_Click(object sender, EventArgs e)
         {
             txlist.Items.Clear();
             AllDayTX alltx =TxManager.alltxdata;    
@@ -198,7 +198,7 @@ namespace mytx
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void addbtn_Click(object sender, EventArgs e)
         {
             addtxentity frm = new addtxentity();
             frm.Show();

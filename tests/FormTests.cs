@@ -199,7 +199,7 @@ namespace mytx.Tests
             Func<string> rows = () => string.Join(",", list.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + ":" + i.SubItems[2].Text));
 
             qryzt.SelectedIndex = 0;
-            Ctl<Button>(q, "button1").PerformClick();
+            Ctl<Button>(q, "qrybtn").PerformClick();
             Assert.Equal("10:有效,9:过期,void:作废", rows());
             Assert.Equal("每年-03-月底 08:05", list.Items[0].Text);
             Call(q, "txlist_ColumnClick", list, new ColumnClickEventArgs(1));
@@ -208,13 +208,13 @@ namespace mytx.Tests
             Assert.Equal("9:过期,10:有效,void:作废", rows());
 
             qryzt.SelectedIndex = 1;
-            Ctl<Button>(q, "button1").PerformClick();
+            Ctl<Button>(q, "qrybtn").PerformClick();
             Assert.Equal("10:有效", rows());
             qryzt.SelectedIndex = 2;
-            Ctl<Button>(q, "button1").PerformClick();
+            Ctl<Button>(q, "qrybtn").PerformClick();
             Assert.Equal("9:过期,void:作废", rows());
             qryzt.SelectedIndex = 3;
-            Ctl<Button>(q, "button1").PerformClick();
+            Ctl<Button>(q, "qrybtn").PerformClick();
             Assert.Equal("void:作废", rows());
 
             Call(q, "txquery_KeyPress", q, new KeyPressEventArgs((char)27));

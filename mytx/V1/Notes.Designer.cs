@@ -21,10 +21,10 @@ namespace mytx.V1
             this.brtxlst = new System.Windows.Forms.ListView();
             this.xh = new System.Windows.Forms.ColumnHeader();
             this.gy = new System.Windows.Forms.ColumnHeader();
-            this.linkLabel1 = new System.Windows.Forms.LinkLabel();
+            this.closelink = new System.Windows.Forms.LinkLabel();
             this.dsptimer = new System.Windows.Forms.Timer(this.components);
             this.waitimer = new System.Windows.Forms.Timer(this.components);
-            this.linkLabel2 = new System.Windows.Forms.LinkLabel();
+            this.addlink = new System.Windows.Forms.LinkLabel();
             this.SuspendLayout();
             // 
             // label1
@@ -67,16 +67,16 @@ namespace mytx.V1
             this.gy.Text = "概要";
             this.gy.Width = 199;
             // 
-            // linkLabel1
+            // closelink
             // 
-            this.linkLabel1.AutoSize = true;
-            this.linkLabel1.Location = new System.Drawing.Point(257, 4);
-            this.linkLabel1.Name = "linkLabel1";
-            this.linkLabel1.Size = new System.Drawing.Size(29, 12);
-            this.linkLabel1.TabIndex = 2;
-            this.linkLabel1.TabStop = true;
-            this.linkLabel1.Text = "关闭";
-            this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.closelink.AutoSize = true;
+            this.closelink.Location = new System.Drawing.Point(257, 4);
+            this.closelink.Name = "closelink";
+            this.closelink.Size = new System.Drawing.Size(29, 12);
+            this.closelink.TabIndex = 2;
+            this.closelink.TabStop = true;
+            this.closelink.Text = "关闭";
+            this.closelink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.closelink_LinkClicked);
             // 
             // dsptimer
             // 
@@ -88,16 +88,16 @@ namespace mytx.V1
             this.waitimer.Interval = 5000;
             this.waitimer.Tick += new System.EventHandler(this.waitimer_Tick);
             // 
-            // linkLabel2
+            // addlink
             // 
-            this.linkLabel2.AutoSize = true;
-            this.linkLabel2.Location = new System.Drawing.Point(2, 3);
-            this.linkLabel2.Name = "linkLabel2";
-            this.linkLabel2.Size = new System.Drawing.Size(29, 12);
-            this.linkLabel2.TabIndex = 3;
-            this.linkLabel2.TabStop = true;
-            this.linkLabel2.Text = "新增";
-            this.linkLabel2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel2_LinkClicked);
+            this.addlink.AutoSize = true;
+            this.addlink.Location = new System.Drawing.Point(2, 3);
+            this.addlink.Name = "addlink";
+            this.addlink.Size = new System.Drawing.Size(29, 12);
+            this.addlink.TabIndex = 3;
+            this.addlink.TabStop = true;
+            this.addlink.Text = "新增";
+            this.addlink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.addlink_LinkClicked);
             // 
             // Notes
             // 
@@ -106,8 +106,8 @@ namespace mytx.V1
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(287, 193);
             this.ControlBox = false;
-            this.Controls.Add(this.linkLabel2);
-            this.Controls.Add(this.linkLabel1);
+            this.Controls.Add(this.addlink);
+            this.Controls.Add(this.closelink);
             this.Controls.Add(this.brtxlst);
             this.Controls.Add(this.label1);
             this.Cursor = System.Windows.Forms.Cursors.SizeAll;
@@ -131,9 +131,9 @@ namespace mytx.V1
         private System.Windows.Forms.ListView brtxlst;
         private System.Windows.Forms.ColumnHeader xh;
         private System.Windows.Forms.ColumnHeader gy;
-        private System.Windows.Forms.LinkLabel linkLabel1;
+        private System.Windows.Forms.LinkLabel closelink;
         private System.Windows.Forms.Timer dsptimer;
         private System.Windows.Forms.Timer waitimer;
-        private System.Windows.Forms.LinkLabel linkLabel2;
+        private System.Windows.Forms.LinkLabel addlink;
     }
 }

@@ -23,7 +23,7 @@ namespace mytx.V1
             CommonMethod.setBG(this);
         }
 
-        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void closelink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             this.Close();
             console.m_ntfrm = null;
@@ -154,7 +154,7 @@ namespace mytx.V1
             this.waitimer.Enabled = true;
         }
 
-        private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void addlink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             addtxentity ae = new addtxentity();
             ae.Show();
