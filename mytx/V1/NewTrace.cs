@@ -10,11 +10,11 @@ namespace mytx.V1
         /// </summary>
         public NewTrace(TraceInfo owner)
         {
-            o = owner;
+            this.owner = owner;
             InitializeComponent();
             CommonMethod.setBG(this);
         }
-        private TraceInfo o;
+        private TraceInfo owner;
         /// <summary>
         /// Read-only mode: the text box and the Submit button are disabled, so an existing note can
         /// be shown but not sent again.
@@ -32,7 +32,7 @@ namespace mytx.V1
 
         private void tjbtn_Click(object sender, EventArgs e)
         {
-            o.setNewTraceInfo(gzxx.Text); 
+            owner.setNewTraceInfo(gzxx.Text); 
             this.Close();
         }
 

@@ -56,11 +56,11 @@ namespace mytx.V1
             this.curen.mygzxx.Clear();
             foreach (ListViewItem li in this.gzlst.Items)
             {
-                GZXX my = new GZXX();
-                my.gznr = li.SubItems[1].Text.Replace("\r\n", "<br>");
+                GZXX gz = new GZXX();
+                gz.gznr = li.SubItems[1].Text.Replace("\r\n", "<br>");
                 // Times are parsed back from the displayed text, so it must stay parseable.
-                my.zjgxsj = DateTime.Parse(li.SubItems[2].Text);
-                curen.mygzxx.Add(my);
+                gz.zjgxsj = DateTime.Parse(li.SubItems[2].Text);
+                curen.mygzxx.Add(gz);
             }
             // saveTX also reloads all data and refreshes the panel.
             TxManager.saveTX(this.curen, this);
