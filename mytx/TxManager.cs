@@ -202,8 +202,9 @@ namespace mytx
                 Directory.CreateDirectory(ConfigMan.pgmdatadir + "/" + entx.id);
                 foreach (string file in Directory.GetFiles(ConfigMan.fjpos))
                 {
-                    File.Delete(ConfigMan.pgmdatadir + "/" + entx.id + "/" + Path.GetFileName(file));
-                    File.Move(file, ConfigMan.pgmdatadir + "/" + entx.id + "/" + Path.GetFileName(file));
+                    string dest = ConfigMan.pgmdatadir + "/" + entx.id + "/" + Path.GetFileName(file);
+                    File.Delete(dest);
+                    File.Move(file, dest);
                 }
                 // Reload recomputes brtx and refreshes the panel from the file just written.
                 TxManager.initilize();
