@@ -44,7 +44,6 @@ namespace mytx
                 string info = XmlData.Substring(pos_start + 4, pos_end - pos_start - 4);
                 reader.Close();
                 sm.Close();
-                hwp.Close();
                 ((GgObject)a).control.Text = info;
             }
             catch (Exception)
